@@ -3,6 +3,9 @@ using Prime31;
 
 public partial class App : MonoBehaviour
 {
+	public GameObject Menu;
+	public GameObject Searching;
+	int count;
 	public App()
 	{
 		// Starting at 9 makes the first tap reach 10, so an ad is requested on taps 1, 11, 21 and

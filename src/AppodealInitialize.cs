@@ -4,7 +4,7 @@ public class AppodealInitialize : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-	
+		RequestInterstitial();
 	}
 		
 	/// <summary>
@@ -12,8 +12,10 @@ public class AppodealInitialize : MonoBehaviour {
 	/// </summary>
 	public static void Show()
 	{
+		Appodeal.show( Appodeal.INTERSTITIAL );
 	}
 	
 	private static void RequestInterstitial(){
+		Appodeal.initialize( "YOUR_APPODEAL_APP_KEY", Appodeal.INTERSTITIAL );
 	}
 }

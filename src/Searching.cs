@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class Searching : MonoBehaviour
 {
+	float lastAdShow;
 	
 	public Searching()
 	{
